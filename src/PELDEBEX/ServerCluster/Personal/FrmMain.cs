@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -9,6 +10,7 @@ using PELDEBEX.ServerCluster.Property;
 using PELDEBEX.Utils.Common;
 using PELDEBEX.Client.Language;
 using PELDEBEX.ServerCluster.Personal.Impl;
+using PELDEBEX.ServerCluster.License;
 using PELDEBEX.Library.FormLibrary;
 using PELDEBEX.ServerCluster.Personal.Properties;
 using DevExpress.XtraWizard;
@@ -484,6 +486,30 @@ namespace PELDEBEX.ServerCluster.Personal
 
 
         /// <summary>
+        /// Checks the serial number, with this machine's activation code, against the licence
+        /// server. The check runs off the UI thread, and its callback shows the answer.
+        /// </summary>
+        private void buttonRequestVerify_Click(object sender, EventArgs e)
+        {
+            if (!this.validationProvider.Validate(this.textActivationSerialNumber))
+            {
+                return;
+            }
+
+            this.pictureBoxSerialNumber.Image = Resources.PicLoader;
+            // Relocked so that an earlier account check cannot carry through.
+            this.customerInformationPage.AllowNext = false;
+
+            IActivationBiz biz = new ActivationBiz(Constants.ProductName)
+            {
+                SerialNumber = this.textActivationSerialNumber.Text,
+                ActivationCode = new MachineInfo().GetActivationCode()
+            };
+            var verifySerialNumber = new VerifySerialNumberAsyncDelegate(biz.VerifySerialNumber);
+            verifySerialNumber.BeginInvoke(this.VerifySerialNumberCallBack, verifySerialNumber);
+        }
+
+        /// <summary>
         /// AsyncState must be the delegate that was started, because EndInvoke is called on it. The
         /// callback can run on a worker thread, so the result is passed to the UI thread before any
         /// control is touched.
@@ -720,6 +746,31 @@ namespace PELDEBEX.ServerCluster.Personal
         #region "验证请求的回调事件"
 
         /// <summary>
+        /// Checks the e-mail address and password against the licence server once the three
+        /// account fields pass their rules. The check runs off the UI thread, and its callback
+        /// shows the answer.
+        /// </summary>
+        private void buttonVerifyAccount_Click(object sender, EventArgs e)
+        {
+            if (!this.validationProvider.Validate(this.textEmailAddress) || !this.validationProvider.Validate(this.textPassword) || !this.validationProvider.Validate(this.textRetypePassword))
+            {
+                return;
+            }
+
+            this.pictureAccountValidated.Image = Resources.PicLoader;
+            this.customerInformationPage.AllowNext = false;
+
+            IActivationBiz biz = new ActivationBiz(Constants.ProductName)
+            {
+                EmailAddress = this.textEmailAddress.Text,
+                Password = this.textPassword.Text
+            };
+            // Outside online activation the account is always checked as a new one.
+            var verify = new VerifyAsyncDelegate(biz.Verify);
+            verify.BeginInvoke(this.radioActivationType.SelectedIndex != 0 || this.IsNewAccountChosen(), this.VerifyCallback, verify);
+        }
+
+        /// <summary>
         /// Same pattern as the serial number callback: end the call through the delegate in
         /// AsyncState, then update controls on the UI thread only.
         /// </summary>
@@ -838,6 +889,99 @@ namespace PELDEBEX.ServerCluster.Personal
         #region "交互流程：请求下载"
 
 
+
+        /// <summary>
+        /// Sends the customer's details to the licence server. Online activation sends no serial
+        /// number and takes new-or-existing from the account choice; the serial number route
+        /// sends the number and the isNew its check returned.
+        /// </summary>
+        private void OnlineInstall()
+        {
+            bool online = this.radioActivationType.SelectedIndex == 0;
+            IActivationBiz biz = this.StartOperation(online ? LanguageHelper.WizardLabelProgressOnlineActivation : LanguageHelper.WizardLabelProgressSerialNumber);
+
+            biz.SerialNumber = online ? string.Empty : this.textActivationSerialNumber.Text.Trim();
+            biz.ActivationCode = new MachineInfo().GetActivationCode();
+            biz.EmailAddress = this.textEmailAddress.Text;
+            biz.Password = this.textPassword.Text;
+            biz.FirstName = this.textFirstName.Text;
+            biz.LastName = this.textLastName.Text;
+            biz.CompanyName = this.textCompanyName.Text;
+            biz.FaxNumber = this.textFaxNumber.Text;
+            // The three phone parts are joined with dashes: 86, 10 and 12345678 give "86-10-12345678".
+            biz.Tel = String.Format("{0}-{1}-{2}", this.textPhoneCountryCode.Text, this.textPhoneAreaCode.Text, this.textPhoneNumber.Text);
+            biz.Address = this.textAddress1.Text;
+            biz.City = this.textCity.Text;
+            biz.Province = Convert.ToString(this.comboBoxProvince.EditValue);
+            biz.Country = Convert.ToString(this.comboboxCountry.EditValue);
+            biz.ZipCode = this.textZipPostalCode.Text;
+
+            // Progress and the outcome arrive through the ActivationBiz events, not the callback.
+            var activateLicense = new ActivateLicenseHandler(biz.GettingStart);
+            activateLicense.BeginInvoke(online ? this.IsNewAccountChosen() : this.isNew, this.ActivateLicenseCallback, activateLicense);
+        }
+
+        /// <summary>
+        /// Index 1 of radioLicenseRequestType is the new-account item.
+        /// </summary>
+        private bool IsNewAccountChosen()
+        {
+            return this.radioLicenseRequestType.SelectedIndex == 1;
+        }
+
+        /// <summary>
+        /// Installs the chosen licence file.
+        /// </summary>
+        private void OfflineLicensedInstall()
+        {
+            IActivationBiz biz = this.StartOperation(LanguageHelper.WizardLabelProgressLicenseFile);
+            biz.LicenseFile = this.textOfflineRequestFile.Text;
+            StartInBackground(biz.Activate);
+        }
+
+        /// <summary>
+        /// Starts the product's service on the installed licence.
+        /// </summary>
+        private void OfflineInstall()
+        {
+            StartInBackground(this.StartOperation(LanguageHelper.WizardLabelProgressStartService).StartService);
+        }
+
+        /// <summary>
+        /// Asks the vendor's online store for this machine's licence and saves it.
+        /// </summary>
+        private void OfflineDownload()
+        {
+            StartInBackground(this.StartOperation(LanguageHelper.WizardLabelProgressDownload).PurchaseOnline);
+        }
+
+        /// <summary>
+        /// Shows the result page busy with the text of the given key, Back and Next off until
+        /// CompleteInstallation, and returns an ActivationBiz that reports to this form.
+        /// </summary>
+        private IActivationBiz StartOperation(string messageKey)
+        {
+            UpdateResultMessage(LanguageService.GetString(messageKey));
+            this.labelCompleteHint.Visible = false;
+            this.offlineLicenseFilePage.AllowBack = false;
+            this.offlineLicenseFilePage.AllowNext = false;
+            this.pictureWaiting.Visible = true;
+
+            IActivationBiz biz = new ActivationBiz(Constants.ProductName);
+            biz.InitEvents();
+            biz.ActivateProgress += this.onlineActivation_Progressed;
+            biz.ActivateDone += this.onlineActivation_Completed;
+            biz.ActivateFailed += this.onlineActivation_Failed;
+            return biz;
+        }
+
+        /// <summary>
+        /// A background thread, so closing the wizard does not wait for the work to finish.
+        /// </summary>
+        private static void StartInBackground(ThreadStart work)
+        {
+            new Thread(work) { Name = "Activation Thread", IsBackground = true }.Start();
+        }
 
         /// <summary>
         /// Only ends the asynchronous call. The result of ActivateLicenseHandler carries nothing,

@@ -11,12 +11,10 @@ using DevExpress.XtraWizard;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using PELDEBEX.Client.Language;
-using PELDEBEX.ServerCluster.Language;
 using PELDEBEX.ServerCluster.Property;
-using PELDEBEX.ServerCluster.Property.Item;
-using PELDEBEX.Library.CommonLibrary;
 using PELDEBEX.Library.FormLibrary;
 using PELDEBEX.ServerCluster.License;
+using PELDEBEX.ServerCluster.Personal.Impl;
 
 namespace PELDEBEX.ServerCluster.Personal
 {
@@ -64,7 +62,7 @@ namespace PELDEBEX.ServerCluster.Personal
 
 			m_wizardControl.BringToFront();
 
-			m_wpWelcome.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpWelcome.Text"), Constants.ProductName());
+			m_wpWelcome.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpWelcome.Text"), Constants.ProductName);
 			m_wpWelcome.IntroductionText = LanguageService.GetString("Wizard.frmMain.m_wpWelcome.IntroductionText");
 			m_wpWelcome.ProceedText = LanguageService.GetString("Wizard.frmMain.m_wpWelcome.ProceedText");
 
@@ -82,30 +80,30 @@ namespace PELDEBEX.ServerCluster.Personal
 			m_lblNewTrialCity.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialCity.Text");
 			m_lblNewTrialAddress.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialAddress.Text");
 			m_lblNewTrialPhoneNumber.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialPhoneNumber.Text");
-			m_lblNewTitle.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblNewTitle.Text"), Constants.ProductName());
+			m_lblNewTitle.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblNewTitle.Text"), Constants.ProductName);
 			m_lblNewTrialFirstName.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialFirstName.Text");
 
 			m_wpCompletion.ProceedText = LanguageService.GetString("Wizard.frmMain.m_wpCompletion.ProceedText");
 			m_lblCompelationLauchClient2.Text = LanguageService.GetString("Wizard.frmMain.m_lblCompelationLauchClient2.Text");
-			m_lblCompelationLauchClient1.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblCompelationLauchClient1.Text"), Constants.ProductName());
+			m_lblCompelationLauchClient1.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblCompelationLauchClient1.Text"), Constants.ProductName);
 
-			m_wpExisting.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpExisting.DescriptionText"), Constants.ProductName());
+			m_wpExisting.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpExisting.DescriptionText"), Constants.ProductName);
 			m_wpExisting.Text = LanguageService.GetString("Wizard.frmMain.m_wpExisting.Text");
 			m_lblExistingNext.Text = LanguageService.GetString("Wizard.frmMain.m_lblExistingNext.Text");
 			m_cmdExistingBrowse.Text = LanguageService.GetString("Wizard.frmMain.m_cmdExistingBrowse.Text");
-			m_wpExisting.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpExisting.DescriptionText"), Constants.ProductName());
+			m_wpExisting.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpExisting.DescriptionText"), Constants.ProductName);
 			m_lblExistingTitle.Text = LanguageService.GetString("Wizard.frmMain.m_lblExistingTitle.Text");
 
-			m_wpPurchase.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpPurchase.DescriptionText"), Constants.ProductName());
+			m_wpPurchase.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpPurchase.DescriptionText"), Constants.ProductName);
 			m_wpPurchase.Text = LanguageService.GetString("Wizard.frmMain.m_wpPurchase.Text");
-			m_lblPurchaseGotoStore.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblPurchaseGotoStore.Text"), Constants.ProductName());
+			m_lblPurchaseGotoStore.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblPurchaseGotoStore.Text"), Constants.ProductName);
 
 			m_wpNew1.DescriptionText = LanguageService.GetString("Wizard.frmMain.m_wpNew1.DescriptionText");
 			m_wpNew1.Text = LanguageService.GetString("Wizard.frmMain.m_wpNew1.Text");
 			m_lblNewTrialAccountType.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialAccountType.Text");
 			m_lblNewTrialEmailAddress.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialEmailAddress.Text");
 			m_lblNewTrialNext.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialNext.Text");
-			m_lblNewTrialEmailAddressDescription.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialEmailAddressDescription.Text", Constants.ProductName());
+			m_lblNewTrialEmailAddressDescription.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialEmailAddressDescription.Text", Constants.ProductName);
 			m_cmdNewTrial2Verify.Text = LanguageService.GetString("Wizard.frmMain.m_cmdNewTrial2Verify.Text");
 			m_lblNewTrialAccount2.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialAccount2.Text");
 			m_lblNewTrialPassword.Text = LanguageService.GetString("Wizard.frmMain.m_lblNewTrialPassword.Text");
@@ -115,7 +113,7 @@ namespace PELDEBEX.ServerCluster.Personal
 			m_wpWait.Text = LanguageService.GetString("Wizard.frmMain.m_wpWait.Text");
 			m_lblWaitNext.Text = LanguageService.GetString("Wizard.frmMain.m_lblWaitNext.Text");
 
-			Text = String.Format(LanguageService.GetString("Wizard.frmMain.Text"), Constants.ProductName());
+			Text = String.Format(LanguageService.GetString("Wizard.frmMain.Text"), Constants.ProductName);
 
 			// The label's starting height and Y are saved once, before any text is set.
 			// SetWaitProgressText grows the label from these saved values, so repeated calls never
@@ -553,7 +551,7 @@ namespace PELDEBEX.ServerCluster.Personal
 		{
 			if (m_rdgWelcomeOptions.SelectedIndex == 0)
 			{
-				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text"), Constants.ProductName());
+				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text"), Constants.ProductName);
 				m_wpWait.DescriptionText = LanguageService.GetString("Wizard.frmMain.m_wpWait.DescriptionText");
 
 				m_wpNew1.Text = LanguageService.GetString("Wizard.frmMain.m_wpNew1.Text");
@@ -577,8 +575,8 @@ namespace PELDEBEX.ServerCluster.Personal
 			}
 			else if (m_rdgWelcomeOptions.SelectedIndex == 1)
 			{
-				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text1"), Constants.ProductName());
-				m_wpWait.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpWait.DescriptionText1"), Constants.ProductName());
+				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text1"), Constants.ProductName);
+				m_wpWait.DescriptionText = String.Format(LanguageService.GetString("Wizard.frmMain.m_wpWait.DescriptionText1"), Constants.ProductName);
 
 				m_wpNew1.Text = LanguageService.GetString("Wizard.frmMain.m_wpNew1.Activate.Text");
 				m_wpNew1.DescriptionText = LanguageService.GetString("Wizard.frmMain.m_wpNew1.Activate.DescriptionText");
@@ -601,12 +599,12 @@ namespace PELDEBEX.ServerCluster.Personal
 			}
 			else if (m_rdgWelcomeOptions.SelectedIndex == 3)
 			{
-				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text3"), Constants.ProductName());
+				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text3"), Constants.ProductName);
 				m_wpWait.DescriptionText = LanguageService.GetString("Wizard.frmMain.m_wpWait.DescriptionText3");
 			}
 			else if (m_rdgWelcomeOptions.SelectedIndex == 2)
 			{
-				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text2"), Constants.ProductName());
+				m_lblWelcomeOptions.Text = String.Format(LanguageService.GetString("Wizard.frmMain.m_lblWelcomeOptions.Text2"), Constants.ProductName);
 				m_wpWait.DescriptionText = LanguageService.GetString("Wizard.frmMain.m_wpWait.DescriptionText2");
 			}
 		}
@@ -719,7 +717,7 @@ namespace PELDEBEX.ServerCluster.Personal
 				return;
 
 			if (PELDEBEXMessageBox.Show(this,
-				                              String.Format(LanguageService.GetString("Wizard.frmMain.ExitMessageText"), Constants.ProductName()),
+				                              String.Format(LanguageService.GetString("Wizard.frmMain.ExitMessageText"), Constants.ProductName),
 				                              LanguageService.GetString("Wizard.frmMain.ExitMessageTitle"),
 				                              MessageBoxButtons.YesNo,
 				                              MessageBoxIcon.Question) == DialogResult.No)

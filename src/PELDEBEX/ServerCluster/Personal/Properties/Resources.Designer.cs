@@ -38,6 +38,12 @@ internal class Resources {
             return ((global::System.Drawing.Icon)(obj));
         }
     }
+    internal static global::System.Drawing.Bitmap client {
+        get {
+            object obj = ResourceManager.GetObject("client", resourceCulture);
+            return ((global::System.Drawing.Bitmap)(obj));
+        }
+    }
     internal static global::System.Drawing.Bitmap PicFailed {
         get {
             object obj = ResourceManager.GetObject("PicFailed", resourceCulture);
