@@ -307,8 +307,8 @@ namespace DevExpress.XtraWizard
             titleLabel.SetBounds(left, 10, width, 18);
             descriptionLabel.SetBounds(left + (exterior ? 0 : 16), 30, width, exterior ? 44 : 34);
             footerLabel.Visible = exterior;
-            footerLabel.SetBounds(left, bottom - 36, width, 32);
-            page?.SetBounds(left, exterior ? 78 : 68, width, bottom - (exterior ? 116 : 72));
+            footerLabel.SetBounds(left, bottom - 64, width, 60);
+            page?.SetBounds(left, exterior ? 78 : 68, width, bottom - (exterior ? 146 : 72));
             page?.BringToFront();
 
             cancelButton.SetBounds(Width - 92, bottom + 12, 80, 25);
