@@ -38,9 +38,10 @@ internal class Resources {
             return ((global::System.Drawing.Icon)(obj));
         }
     }
+    // A .resources file can't hold two names that differ only in case, so "client" is kept as "ClientBitmap".
     internal static global::System.Drawing.Bitmap client {
         get {
-            object obj = ResourceManager.GetObject("client", resourceCulture);
+            object obj = ResourceManager.GetObject("ClientBitmap", resourceCulture);
             return ((global::System.Drawing.Bitmap)(obj));
         }
     }
