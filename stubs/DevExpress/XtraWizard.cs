@@ -51,6 +51,8 @@ namespace DevExpress.XtraWizard
     {
         private bool allowNext = true;
         private bool allowBack = true;
+        private string description;
+        private string footer;
 
         public bool AllowNext
         {
@@ -73,75 +75,64 @@ namespace DevExpress.XtraWizard
         /// <summary>
         /// The text under the page's title.
         /// </summary>
-        internal virtual string Description => string.Empty;
+        internal string Description
+        {
+            get => description;
+            set { description = value; Changed(); }
+        }
 
         /// <summary>
         /// The text at the foot of a welcome or completion page.
         /// </summary>
-        internal virtual string Footer => string.Empty;
+        internal string Footer
+        {
+            get => footer;
+            set { footer = value; Changed(); }
+        }
 
-        protected string Changed(string text = null)
+        private void Changed()
         {
             (Parent as WizardControl)?.UpdateView();
-            return text;
         }
     }
 
     public class WizardPage : BaseWizardPage
     {
-        private string descriptionText;
-
         public string DescriptionText
         {
-            get => descriptionText;
-            set => descriptionText = Changed(value);
+            get => Description;
+            set => Description = value;
         }
-
-        internal override string Description => descriptionText;
     }
 
     public class WelcomeWizardPage : BaseWizardPage
     {
-        private string introductionText;
-        private string proceedText;
-
         public string IntroductionText
         {
-            get => introductionText;
-            set => introductionText = Changed(value);
+            get => Description;
+            set => Description = value;
         }
 
         public string ProceedText
         {
-            get => proceedText;
-            set => proceedText = Changed(value);
+            get => Footer;
+            set => Footer = value;
         }
-
-        internal override string Description => introductionText;
-
-        internal override string Footer => proceedText;
     }
 
     public class CompletionWizardPage : BaseWizardPage
     {
-        private string finishText;
-        private string proceedText;
-
         public string FinishText
         {
-            get => finishText;
-            set => finishText = Changed(value);
+            get => Description;
+            set => Description = value;
         }
 
         public string ProceedText
         {
-            get => proceedText;
-            set => proceedText = Changed(value);
+            get => Footer;
+            set => Footer = value;
         }
-
-        internal override string Description => finishText;
-
-        internal override string Footer => proceedText;
     }
 
     /// <summary>
