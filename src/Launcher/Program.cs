@@ -29,7 +29,7 @@ namespace Launcher
         private static void Main()
         {
             // Logging must come first because _logger is created from it on the next line and is
-            // used by every later step, including getAppount.
+            // used by every later step, including IsOnlyInstance.
             InitLogging();
             _logger = AppLogger.CreateLogger(System.Reflection.MethodBase.GetCurrentMethod()?.DeclaringType);
             _logger.LogInformation("Starting application in {Mode}-bit mode", IntPtr.Size == 8 ? 64 : 32);
@@ -41,8 +41,7 @@ namespace Launcher
             Bootstrapper.Initialize();
             UserLookAndFeel.Default.SetSkinStyle(SkinStyle.WXICompact);
 
-            bool bre = getAppount();
-            if (bre)
+            if (IsOnlyInstance())
             {
                 try
                 {
@@ -63,7 +62,7 @@ namespace Launcher
             }
         }
 
-        private static bool getAppount()
+        private static bool IsOnlyInstance()
         {
             Process currentProcess = Process.GetCurrentProcess();
             // Matches by process name only, so this process itself is in the list; an empty result

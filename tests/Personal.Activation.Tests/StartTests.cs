@@ -70,7 +70,7 @@ namespace Personal.Activation.Tests
         [Fact]
         public void ASecondCopyIsRefusedWhileTheFirstRuns()
         {
-            MethodInfo mayStart = typeof(Launcher.Program).GetMethod("getAppount", BindingFlags.Static | BindingFlags.NonPublic);
+            MethodInfo mayStart = typeof(Launcher.Program).GetMethod("IsOnlyInstance", BindingFlags.Static | BindingFlags.NonPublic);
             Assert.True((bool)mayStart.Invoke(null, null));
 
             // Mono names a process after its executable, so the first copy runs on a copy of the
