@@ -35,7 +35,7 @@ namespace Personal.Activation.Tests
                 FillDetails(wizard);
                 wizard.Next();
 
-                Assert.Same(wizard.Get<WizardPage>("offlineLicenseFilePage"), wizard.Page);
+                Assert.Same(wizard.Get<WizardPage>("resultPage"), wizard.Page);
                 Assert.Equal(String.Format(LanguageService.GetString(LanguageHelper.WizardPageTextCompleteErrorText), "The licence server refuses to activate PELDEBEX Personal Server for user@example.com."), wizard.Result());
                 // After a failure Back leads to the customer details again.
                 wizard.Press(LanguageHelper.WizardButtonPrevious);
@@ -53,7 +53,7 @@ namespace Personal.Activation.Tests
 
                 wizard.Form.SetVerifyResult(new VerifyResult { Successful = true });
                 wizard.Next();
-                Assert.Same(wizard.Get<WizardPage>("customerInformationPage"), wizard.Page);
+                Assert.Same(wizard.Get<WizardPage>("accountPage"), wizard.Page);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Personal.Activation.Tests
         {
             var wizard = new Wizard();
             wizard.Next();
-            Assert.Same(wizard.Get<WizardPage>("customerInformationPage"), wizard.Page);
+            Assert.Same(wizard.Get<WizardPage>("accountPage"), wizard.Page);
             wizard.Get<TextEdit>("textEmailAddress").Text = "user@example.com";
             wizard.Get<TextEdit>("textPassword").Text = "secret1";
             wizard.Get<TextEdit>("textRetypePassword").Text = retypedPassword;

@@ -37,7 +37,7 @@ namespace Personal.Activation.Tests
             {
                 wizard.Form.SetVerifySerialNumberResult(new VerifySerialNumberResult { Successful = true, IsNew = true, EmailAddress = "owner@example.com" });
                 wizard.Next();
-                Assert.Same(wizard.Get<WizardPage>("customerInformationPage"), wizard.Page);
+                Assert.Same(wizard.Get<WizardPage>("accountPage"), wizard.Page);
                 Assert.Equal("owner@example.com", wizard.Get<TextEdit>("textEmailAddress").Text);
             }
 
@@ -45,7 +45,7 @@ namespace Personal.Activation.Tests
             {
                 wizard.Form.SetVerifySerialNumberResult(new VerifySerialNumberResult { Successful = true, IsNew = false, EmailAddress = "owner@example.com" });
                 wizard.Next();
-                Assert.Same(wizard.Get<WizardPage>("offlineLicenseFilePage"), wizard.Page);
+                Assert.Same(wizard.Get<WizardPage>("resultPage"), wizard.Page);
                 Assert.Equal(String.Format(LanguageService.GetString(LanguageHelper.WizardPageTextCompleteErrorText), "The licence server refuses to activate PELDEBEX Personal Server for owner@example.com."), wizard.Result());
             }
         }
@@ -60,7 +60,7 @@ namespace Personal.Activation.Tests
                 using (Wizard wizard = OpenRequestPage())
                 {
                     wizard.Get<TextEdit>("textActivationSerialNumber").Text = "ABCDE-12345";
-                    wizard.Get<RadioGroup>("radioIsCadServer").SelectedIndex = 1;
+                    wizard.Get<RadioGroup>("radioLicenseSource").SelectedIndex = 1;
                     TextEdit path = wizard.Get<TextEdit>("textOfflineRequestFile");
                     path.Text = file + ".missing";
                     Assert.False(wizard.Page.AllowNext);
@@ -89,7 +89,7 @@ namespace Personal.Activation.Tests
             string file = Path.GetTempFileName();
             using (Wizard wizard = OpenRequestPage())
             {
-                wizard.Get<RadioGroup>("radioIsCadServer").SelectedIndex = 1;
+                wizard.Get<RadioGroup>("radioLicenseSource").SelectedIndex = 1;
                 wizard.Get<TextEdit>("textOfflineRequestFile").Text = file;
                 File.Delete(file);
                 wizard.Next();

@@ -117,7 +117,7 @@ namespace Personal.Activation.Tests
         /// </summary>
         public string Result()
         {
-            WaitUntil(() => Get<BaseWizardPage>("offlineLicenseFilePage").AllowNext);
+            WaitUntil(() => Get<BaseWizardPage>("resultPage").AllowNext);
             return Get<Label>("labelInstallationResult").Text;
         }
 

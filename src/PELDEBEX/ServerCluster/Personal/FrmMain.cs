@@ -30,7 +30,7 @@ namespace PELDEBEX.ServerCluster.Personal
         /// <summary>
         /// Baseline top of the result label, paired with labelBackupHeight.
         /// </summary>
-        private int labelBackup;
+        private int labelBackupTop;
         /// <summary>
         /// Set from the serial number lookup and read when leaving the request page.
         /// </summary>
@@ -102,8 +102,8 @@ namespace PELDEBEX.ServerCluster.Personal
             this.wizardPageOfflineLicenseFileSave.DescriptionText = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelOfflineLicenseFileSaveDesc), Constants.ProductName);
             this.wizardPageOfflineLicenseFileSave.Text = LanguageService.GetString(LanguageHelper.WizardLabelOfflineLicenseFileSave);
             this.labelInputDescriptionD.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelInputDescriptionD), Constants.ProductName);
-            this.customerInformationPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentity);
-            this.customerInformationPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWare);
+            this.accountPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentity);
+            this.accountPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWare);
             this.labelLicenseActivation.Text = LanguageService.GetString(LanguageHelper.WizardLabelLicenseActivation);
             this.labelEmailAddress.Text = LanguageService.GetString(LanguageHelper.WizardLabelEmailAddress);
             this.labelAccountValidated.Text = LanguageService.GetString(LanguageHelper.WizardLabelAccountInformation);
@@ -113,7 +113,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.labelPassword.Text = LanguageService.GetString(LanguageHelper.WizardLabelEnterPassword);
             this.labelRetypePassword.Text = LanguageService.GetString(LanguageHelper.WizardLabelRetypePassword);
             this.labelPasswordHint.Text = LanguageService.GetString(LanguageHelper.WizardLabelPasswordHint);
-            this.offlineLicenseFilePage.Text = LanguageService.GetString(LanguageHelper.WizardLabelOfflineLicenseFile);
+            this.resultPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelOfflineLicenseFile);
             this.labelCompleteHint.Text = LanguageService.GetString(LanguageHelper.WizardLabelCompleteHint);
             this.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardFormTitle), Constants.ProductName);
 
@@ -121,7 +121,7 @@ namespace PELDEBEX.ServerCluster.Personal
             // UpdateResultMessage. Capture them before any message resizes the label, or the
             // baseline is lost.
             this.labelBackupHeight = this.labelInstallationResult.Height;
-            this.labelBackup = this.labelInstallationResult.Location.Y;
+            this.labelBackupTop = this.labelInstallationResult.Location.Y;
 
             this.wizardControl.PreviousText = LanguageService.GetString(LanguageHelper.WizardButtonPrevious);
             this.wizardControl.NextText = LanguageService.GetString(LanguageHelper.WizardButtonNext);
@@ -143,8 +143,8 @@ namespace PELDEBEX.ServerCluster.Personal
             this.radioLicenseRequestType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(1, LanguageService.GetString(LanguageHelper.WizardRaidoHaveAccount)),
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(0, LanguageService.GetString(LanguageHelper.WizardRaidoNewAccount))});
-            this.radioIsCadServer.Properties.Items.Clear();
-            this.radioIsCadServer.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            this.radioLicenseSource.Properties.Items.Clear();
+            this.radioLicenseSource.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(0, LanguageService.GetString(LanguageHelper.WizardRaidoSerialNumber)),
                 new DevExpress.XtraEditors.Controls.RadioGroupItem(1, LanguageService.GetString(LanguageHelper.WizardRaidoLicenseFile))});
 
@@ -193,7 +193,7 @@ namespace PELDEBEX.ServerCluster.Personal
                 this.radioActivationType.Properties.Items[1].Enabled = true;
                 this.radioActivationType.Properties.Items[2].Enabled = false;
                 this.radioActivationType.Properties.Items[3].Enabled = true;
-                this.customerInformationPage.AllowNext = false;
+                this.accountPage.AllowNext = false;
                 this.radioActivationType.SelectedIndex = 0;
             }
             // The change handler is only subscribed later, in InitializeEvents. This direct call
@@ -262,7 +262,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.textOfflineRequestFile.EditValueChanged += this.textOfflineRequestFile_EditValueChanged;
 
             this.buttonVerifyAccount.Click += this.buttonVerifyAccount_Click;
-            this.radioIsCadServer.SelectedIndexChanged += this.radioIsCadServer_SelectedIndexChanged;
+            this.radioLicenseSource.SelectedIndexChanged += this.radioIsCadServer_SelectedIndexChanged;
             this.textActivationSerialNumber.EditValueChanged += this.textActivationSerialNumber_EditValueChanged;
             this.buttonRequestVerify.Click += this.buttonRequestVerify_Click;
 
@@ -300,13 +300,13 @@ namespace PELDEBEX.ServerCluster.Personal
                 switch (this.radioActivationType.SelectedIndex)
                 {
                     case 0:
-                        e.Page = this.customerInformationPage;//在线激活（机器授权）
+                        e.Page = this.accountPage;//在线激活（机器授权）
                         break;
                     case 1:
                         e.Page = this.requestLicensePage;//已有授权
                         break;
                     case 2:
-                        e.Page = this.offlineLicenseFilePage;//离线激活（机器授权）
+                        e.Page = this.resultPage;//离线激活（机器授权）
                         break;
                     case 3:
                         e.Page = this.wizardPageOfflineLicenseFileSave;//下载离线激活文件
@@ -314,13 +314,13 @@ namespace PELDEBEX.ServerCluster.Personal
                 }
             }
 
-            if (e.PrevPage == this.customerInformationPage && e.Direction == Direction.Forward)
+            if (e.PrevPage == this.accountPage && e.Direction == Direction.Forward)
             {
                 if (this.radioActivationType.SelectedIndex == 0)
                 {
                     // Index 0 is the first item in radioLicenseRequestType, not the item whose
                     // value is 0. The value order 1, 0 differs from the index order.
-                    e.Page = this.radioLicenseRequestType.SelectedIndex == 0 ? this.wizardPageCustomerInformation : offlineLicenseFilePage;
+                    e.Page = this.radioLicenseRequestType.SelectedIndex == 0 ? this.wizardPageCustomerInformation : resultPage;
                 }
                 else
                 {
@@ -330,7 +330,7 @@ namespace PELDEBEX.ServerCluster.Personal
 
             if (e.PrevPage == this.wizardPageCustomerInformation && e.Direction == Direction.Backward)
             {
-                e.Page = this.customerInformationPage;
+                e.Page = this.accountPage;
             }
 
             // Going forward from the customer details page, or from the offline file page, always
@@ -339,7 +339,7 @@ namespace PELDEBEX.ServerCluster.Personal
             {
                 if (e.Direction == Direction.Forward)
                 {
-                    e.Page = this.offlineLicenseFilePage;
+                    e.Page = this.resultPage;
                 }
             }
 
@@ -348,13 +348,13 @@ namespace PELDEBEX.ServerCluster.Personal
             // result page.
             if (e.PrevPage == this.requestLicensePage && e.Direction == Direction.Forward)
             {
-                if (this.radioIsCadServer.SelectedIndex == 0)
+                if (this.radioLicenseSource.SelectedIndex == 0)
                 {
-                    e.Page = this.isNew ? this.customerInformationPage : this.offlineLicenseFilePage;
+                    e.Page = this.isNew ? this.accountPage : this.resultPage;
                 }
                 else
                 {
-                    e.Page = this.offlineLicenseFilePage;
+                    e.Page = this.resultPage;
                 }
             }
             if (e.PrevPage == this.requestLicensePage || e.PrevPage == this.wizardPageOfflineLicenseFileSave)
@@ -366,8 +366,8 @@ namespace PELDEBEX.ServerCluster.Personal
             }
             // By this point e.Page holds the target chosen by the rules above. Going forward onto
             // the result page starts the operation for the selected activation type, so every
-            // forward route into offlineLicenseFilePage begins an install or download.
-            if (e.Page == this.offlineLicenseFilePage && e.Direction == Direction.Forward)
+            // forward route into resultPage begins an install or download.
+            if (e.Page == this.resultPage && e.Direction == Direction.Forward)
             {
                 if (this.radioActivationType.SelectedIndex == 0)
                 {
@@ -375,10 +375,10 @@ namespace PELDEBEX.ServerCluster.Personal
                 }
                 else if (this.radioActivationType.SelectedIndex == 1)
                 {
-                    // Inside the "already licensed" choice, index 0 of radioIsCadServer (serial
+                    // Inside the "already licensed" choice, index 0 of radioLicenseSource (serial
                     // number) activates online and index 1 (licence file) installs from the chosen
                     // file.
-                    if (radioIsCadServer.SelectedIndex == 0)
+                    if (radioLicenseSource.SelectedIndex == 0)
                     {
                         this.OnlineInstall();
                     }
@@ -399,13 +399,13 @@ namespace PELDEBEX.ServerCluster.Personal
 
             // Going back from the result page returns to the page the chosen activation type came
             // from. Index 3 and any other index keep the target the wizard proposed.
-            if (e.PrevPage == this.offlineLicenseFilePage && e.Direction == Direction.Backward)
+            if (e.PrevPage == this.resultPage && e.Direction == Direction.Backward)
             {
                 switch (this.radioActivationType.SelectedIndex)
                 {
                     default: break;
                     case 0:
-                        e.Page = this.radioLicenseRequestType.SelectedIndex == 0 ? this.wizardPageCustomerInformation : customerInformationPage;
+                        e.Page = this.radioLicenseRequestType.SelectedIndex == 0 ? this.wizardPageCustomerInformation : accountPage;
                         break;
                     case 1:
                         e.Page = this.requestLicensePage;
@@ -459,12 +459,12 @@ namespace PELDEBEX.ServerCluster.Personal
                     return;
                 }
             }
-            else if (e.Page == this.customerInformationPage)
+            else if (e.Page == this.accountPage)
             {
                 bool isValid = true;
 
                 // On the account page only controls with CausesValidation are checked.
-                foreach (Control item in customerInformationPage.Controls)
+                foreach (Control item in accountPage.Controls)
                 {
                     if (item.CausesValidation)
                     {
@@ -498,7 +498,7 @@ namespace PELDEBEX.ServerCluster.Personal
 
             this.pictureBoxSerialNumber.Image = Resources.PicLoader;
             // Relocked so that an earlier account check cannot carry through.
-            this.customerInformationPage.AllowNext = false;
+            this.accountPage.AllowNext = false;
 
             IActivationBiz biz = new ActivationBiz(Constants.ProductName)
             {
@@ -591,7 +591,7 @@ namespace PELDEBEX.ServerCluster.Personal
         /// </summary>
         private void radioIsCadServer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.radioIsCadServer.SelectedIndex == 0)
+            if (this.radioLicenseSource.SelectedIndex == 0)
             {
                 this.labelActivationSerialNumber.Visible = true;
                 this.textActivationSerialNumber.Visible = true;
@@ -639,10 +639,10 @@ namespace PELDEBEX.ServerCluster.Personal
             if (radioActivationType.SelectedIndex == 0)
             {
                 this.labelChooseActivationTypeDesc.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelChooseActivationTypeOnlineDesc), Constants.ProductName);
-                this.offlineLicenseFilePage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLablePleaseSpecifyYourIdentity);
+                this.resultPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLablePleaseSpecifyYourIdentity);
 
-                this.customerInformationPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWare);
-                this.customerInformationPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentity);
+                this.accountPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWare);
+                this.accountPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentity);
 
                 this.wizardPageCustomerInformation.Text = LanguageService.GetString(LanguageHelper.WizardLabelCustomerInformationTitle);
                 this.wizardPageCustomerInformation.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelChooseActivationTypeDesc);
@@ -669,10 +669,10 @@ namespace PELDEBEX.ServerCluster.Personal
             else if (radioActivationType.SelectedIndex == 1)
             {
                 this.labelChooseActivationTypeDesc.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelChooseActivationTypeOnlineDescLicense), Constants.ProductName);
-                this.offlineLicenseFilePage.DescriptionText = String.Format(LanguageService.GetString(LanguageHelper.WizardLablePleaseSpecifyYourIdentityLicense), Constants.ProductName);
+                this.resultPage.DescriptionText = String.Format(LanguageService.GetString(LanguageHelper.WizardLablePleaseSpecifyYourIdentityLicense), Constants.ProductName);
 
-                this.customerInformationPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWareLicense);
-                this.customerInformationPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDescLicense);
+                this.accountPage.Text = LanguageService.GetString(LanguageHelper.WizardLabelChooseRegisterSoftWareLicense);
+                this.accountPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDescLicense);
 
                 this.wizardPageCustomerInformation.Text = LanguageService.GetString(LanguageHelper.WizardLabelCustomerInformationTitleLicense);
                 this.wizardPageCustomerInformation.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelChooseActivationTypeDescLicense);
@@ -699,13 +699,13 @@ namespace PELDEBEX.ServerCluster.Personal
             else if (radioActivationType.SelectedIndex == 3)
             {
                 this.labelChooseActivationTypeDesc.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityD), Constants.ProductName);
-                this.offlineLicenseFilePage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDescD);
+                this.resultPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDescD);
 
             }
             else if (radioActivationType.SelectedIndex == 2)
             {
                 this.labelChooseActivationTypeDesc.Text = String.Format(LanguageService.GetString(LanguageHelper.WizardLabelChooseActivationTypeOfflineeDesc), Constants.ProductName);
-                this.offlineLicenseFilePage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDesc);
+                this.resultPage.DescriptionText = LanguageService.GetString(LanguageHelper.WizardLabelPleaseSpecifyYourIdentityDesc);
 
             }
         }
@@ -723,7 +723,7 @@ namespace PELDEBEX.ServerCluster.Personal
         {
             this.buttonVerifyAccount.Enabled = !String.IsNullOrEmpty(this.textEmailAddress.Text.Trim());
 
-            customerInformationPage.AllowNext = false;
+            accountPage.AllowNext = false;
         }
 
         /// <summary>
@@ -758,7 +758,7 @@ namespace PELDEBEX.ServerCluster.Personal
             }
 
             this.pictureAccountValidated.Image = Resources.PicLoader;
-            this.customerInformationPage.AllowNext = false;
+            this.accountPage.AllowNext = false;
 
             IActivationBiz biz = new ActivationBiz(Constants.ProductName)
             {
@@ -803,7 +803,7 @@ namespace PELDEBEX.ServerCluster.Personal
                 this.labelAccountValidated.Visible = true;
                 this.labelAccountValidated.ForeColor = Color.Empty;
                 this.labelAccountValidated.Text = LanguageService.GetString(LanguageHelper.WizardLabelPasswordGood);
-                this.customerInformationPage.AllowNext = true;
+                this.accountPage.AllowNext = true;
             }
             else
             {
@@ -861,7 +861,7 @@ namespace PELDEBEX.ServerCluster.Personal
         /// the province is set to the placeholder text and locked. Switching back clears the
         /// placeholder so the required-field check sees it as empty.
         /// </summary>
-        private void combobox_Azimuth_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboboxCountry_SelectedIndexChanged(object sender, EventArgs e)
         {
             var v = (ComboBoxEdit)sender;
 
@@ -963,8 +963,8 @@ namespace PELDEBEX.ServerCluster.Personal
         {
             UpdateResultMessage(LanguageService.GetString(messageKey));
             this.labelCompleteHint.Visible = false;
-            this.offlineLicenseFilePage.AllowBack = false;
-            this.offlineLicenseFilePage.AllowNext = false;
+            this.resultPage.AllowBack = false;
+            this.resultPage.AllowNext = false;
             this.pictureWaiting.Visible = true;
 
             IActivationBiz biz = new ActivationBiz(Constants.ProductName);
@@ -1098,7 +1098,7 @@ namespace PELDEBEX.ServerCluster.Personal
         private void CompleteInstallation(string message, bool successful)
         {
             this.labelCompleteHint.Visible = true;
-            this.offlineLicenseFilePage.AllowNext = true;
+            this.resultPage.AllowNext = true;
             this.pictureWaiting.Visible = false;
 
             OnProgressComplete(100, null);
@@ -1130,7 +1130,7 @@ namespace PELDEBEX.ServerCluster.Personal
                 this.pictureProductLaunch.Visible = true;
                 // After success, going back is blocked, and the serial number in the text box is
                 // stored for the next run of the wizard.
-                this.offlineLicenseFilePage.AllowBack = false;
+                this.resultPage.AllowBack = false;
                 ActivationUtils.SaveSerialNumber(this.textActivationSerialNumber.Text);
             }
             else
@@ -1160,7 +1160,7 @@ namespace PELDEBEX.ServerCluster.Personal
                 this.labelProtectTip.Visible = false;
                 this.pictureProductLaunch.Visible = false;
                 // After failure, going back is allowed so the user can change the input and retry.
-                this.offlineLicenseFilePage.AllowBack = true;
+                this.resultPage.AllowBack = true;
             }
         }
 
@@ -1179,13 +1179,13 @@ namespace PELDEBEX.ServerCluster.Personal
             {
                 this.labelInstallationResult.Height = labelBackupHeight * 2;
 
-                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackup - labelBackupHeight);
+                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackupTop - labelBackupHeight);
                 this.labelInstallationResult.Location = txLocPoint;
             }
             else
             {
                 this.labelInstallationResult.Height = labelBackupHeight;
-                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackup);
+                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackupTop);
                 this.labelInstallationResult.Location = txLocPoint;
             }
 
@@ -1251,7 +1251,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.buttonRequestVerify = new DevExpress.XtraEditors.SimpleButton();
             this.labelActivationSerialNumber = new DevExpress.XtraEditors.LabelControl();
             this.textActivationSerialNumber = new DevExpress.XtraEditors.TextEdit();
-            this.radioIsCadServer = new DevExpress.XtraEditors.RadioGroup();
+            this.radioLicenseSource = new DevExpress.XtraEditors.RadioGroup();
             this.labelNewSerialNumber = new DevExpress.XtraEditors.LabelControl();
             this.labelAlreadyHaveAnAccount = new DevExpress.XtraEditors.LabelControl();
             this.buttonRequestAlreadyHaveLicense = new DevExpress.XtraEditors.SimpleButton();
@@ -1259,7 +1259,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.labelSelectLicenseFile = new DevExpress.XtraEditors.LabelControl();
             this.wizardPageOfflineLicenseFileSave = new DevExpress.XtraWizard.WizardPage();
             this.labelInputDescriptionD = new DevExpress.XtraEditors.LabelControl();
-            this.customerInformationPage = new DevExpress.XtraWizard.WizardPage();
+            this.accountPage = new DevExpress.XtraWizard.WizardPage();
             this.labelLicenseActivation = new DevExpress.XtraEditors.LabelControl();
             this.labelEmailAddress = new DevExpress.XtraEditors.LabelControl();
             this.pictureAccountValidated = new System.Windows.Forms.PictureBox();
@@ -1272,7 +1272,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.labelPassword = new DevExpress.XtraEditors.LabelControl();
             this.labelRetypePassword = new DevExpress.XtraEditors.LabelControl();
             this.labelPasswordHint = new DevExpress.XtraEditors.LabelControl();
-            this.offlineLicenseFilePage = new DevExpress.XtraWizard.WizardPage();
+            this.resultPage = new DevExpress.XtraWizard.WizardPage();
             this.pictureWaiting = new System.Windows.Forms.PictureBox();
             this.labelCompleteHint = new DevExpress.XtraEditors.LabelControl();
             this.labelInstallationResult = new DevExpress.XtraEditors.LabelControl();
@@ -1303,14 +1303,14 @@ namespace PELDEBEX.ServerCluster.Personal
             this.requestLicensePage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSerialNumber)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textActivationSerialNumber.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioIsCadServer.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioLicenseSource.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textOfflineRequestFile.Properties)).BeginInit();
             this.wizardPageOfflineLicenseFileSave.SuspendLayout();
-            this.customerInformationPage.SuspendLayout();
+            this.accountPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureAccountValidated)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioLicenseRequestType.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRetypePassword.Properties)).BeginInit();
-            this.offlineLicenseFilePage.SuspendLayout();
+            this.resultPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureWaiting)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.progressBarControl1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.validationProvider)).BeginInit();
@@ -1344,19 +1344,19 @@ namespace PELDEBEX.ServerCluster.Personal
             this.wizardControl.Controls.Add(this.wizardPageComplete);
             this.wizardControl.Controls.Add(this.requestLicensePage);
             this.wizardControl.Controls.Add(this.wizardPageOfflineLicenseFileSave);
-            this.wizardControl.Controls.Add(this.customerInformationPage);
-            this.wizardControl.Controls.Add(this.offlineLicenseFilePage);
+            this.wizardControl.Controls.Add(this.accountPage);
+            this.wizardControl.Controls.Add(this.resultPage);
             this.wizardControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.wizardControl.Image = Resources.wizard;
             this.wizardControl.Location = new System.Drawing.Point(0, 0);
             this.wizardControl.Name = "wizardControl";
             this.wizardControl.Pages.AddRange(new DevExpress.XtraWizard.BaseWizardPage[] {
             this.welcomePage,
-            this.customerInformationPage,
+            this.accountPage,
             this.wizardPageCustomerInformation,
             this.requestLicensePage,
             this.wizardPageOfflineLicenseFileSave,
-            this.offlineLicenseFilePage,
+            this.resultPage,
             this.wizardPageComplete});
             this.wizardControl.Size = new System.Drawing.Size(617, 432);
             this.wizardControl.Text = "关于'[Product Name]'的激活设置向导";
@@ -1523,7 +1523,7 @@ namespace PELDEBEX.ServerCluster.Personal
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.comboboxCountry.Size = new System.Drawing.Size(188, 20);
             this.comboboxCountry.TabIndex = 24;
-            this.comboboxCountry.SelectedIndexChanged += new System.EventHandler(this.combobox_Azimuth_SelectedIndexChanged);
+            this.comboboxCountry.SelectedIndexChanged += new System.EventHandler(this.comboboxCountry_SelectedIndexChanged);
             // 
             // labelCountry
             // 
@@ -1695,7 +1695,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.requestLicensePage.Controls.Add(this.buttonRequestVerify);
             this.requestLicensePage.Controls.Add(this.labelActivationSerialNumber);
             this.requestLicensePage.Controls.Add(this.textActivationSerialNumber);
-            this.requestLicensePage.Controls.Add(this.radioIsCadServer);
+            this.requestLicensePage.Controls.Add(this.radioLicenseSource);
             this.requestLicensePage.Controls.Add(this.labelNewSerialNumber);
             this.requestLicensePage.Controls.Add(this.labelAlreadyHaveAnAccount);
             this.requestLicensePage.Controls.Add(this.buttonRequestAlreadyHaveLicense);
@@ -1750,19 +1750,19 @@ namespace PELDEBEX.ServerCluster.Personal
             this.textActivationSerialNumber.Size = new System.Drawing.Size(331, 20);
             this.textActivationSerialNumber.TabIndex = 15;
             // 
-            // radioIsCadServer
+            // radioLicenseSource
             // 
-            this.radioIsCadServer.EditValue = 0;
-            this.radioIsCadServer.Location = new System.Drawing.Point(48, 52);
-            this.radioIsCadServer.Name = "radioIsCadServer";
-            this.radioIsCadServer.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.radioIsCadServer.Properties.Appearance.Options.UseBackColor = true;
-            this.radioIsCadServer.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
-            this.radioIsCadServer.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            this.radioLicenseSource.EditValue = 0;
+            this.radioLicenseSource.Location = new System.Drawing.Point(48, 52);
+            this.radioLicenseSource.Name = "radioLicenseSource";
+            this.radioLicenseSource.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.radioLicenseSource.Properties.Appearance.Options.UseBackColor = true;
+            this.radioLicenseSource.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+            this.radioLicenseSource.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "正常激活操作"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "中介下载授权文件，然后再自行操作")});
-            this.radioIsCadServer.Size = new System.Drawing.Size(305, 45);
-            this.radioIsCadServer.TabIndex = 13;
+            this.radioLicenseSource.Size = new System.Drawing.Size(305, 45);
+            this.radioLicenseSource.TabIndex = 13;
             // 
             // labelNewSerialNumber
             // 
@@ -1820,26 +1820,26 @@ namespace PELDEBEX.ServerCluster.Personal
             this.labelInputDescriptionD.TabIndex = 13;
             this.labelInputDescriptionD.Text = "发送资料到[Company-EMAIL]并填写客户SN库中的文档属性\r\n路径如下该产品的授权文件存储C:\\ProgramData\\[Company]\\[Product Name]\\LICENSE.xml";
             // 
-            // customerInformationPage
+            // accountPage
             // 
-            this.customerInformationPage.Controls.Add(this.labelLicenseActivation);
-            this.customerInformationPage.Controls.Add(this.labelEmailAddress);
-            this.customerInformationPage.Controls.Add(this.textEmailAddress);
-            this.customerInformationPage.Controls.Add(this.pictureAccountValidated);
-            this.customerInformationPage.Controls.Add(this.labelAccountValidated);
-            this.customerInformationPage.Controls.Add(this.labelLoginInformation);
-            this.customerInformationPage.Controls.Add(this.radioLicenseRequestType);
-            this.customerInformationPage.Controls.Add(this.buttonVerifyAccount);
-            this.customerInformationPage.Controls.Add(this.labelCustomerActivationLicenseDesc);
-            this.customerInformationPage.Controls.Add(this.textRetypePassword);
-            this.customerInformationPage.Controls.Add(this.textPassword);
-            this.customerInformationPage.Controls.Add(this.labelPassword);
-            this.customerInformationPage.Controls.Add(this.labelRetypePassword);
-            this.customerInformationPage.Controls.Add(this.labelPasswordHint);
-            this.customerInformationPage.DescriptionText = "激活(机器授权)需要通过互操作方式连接到互联网将系统信息授权到授权服务器，中途不需要客户资料和录入客户数据";
-            this.customerInformationPage.Name = "customerInformationPage";
-            this.customerInformationPage.Size = new System.Drawing.Size(585, 287);
-            this.customerInformationPage.Text = "验证在线授权码";
+            this.accountPage.Controls.Add(this.labelLicenseActivation);
+            this.accountPage.Controls.Add(this.labelEmailAddress);
+            this.accountPage.Controls.Add(this.textEmailAddress);
+            this.accountPage.Controls.Add(this.pictureAccountValidated);
+            this.accountPage.Controls.Add(this.labelAccountValidated);
+            this.accountPage.Controls.Add(this.labelLoginInformation);
+            this.accountPage.Controls.Add(this.radioLicenseRequestType);
+            this.accountPage.Controls.Add(this.buttonVerifyAccount);
+            this.accountPage.Controls.Add(this.labelCustomerActivationLicenseDesc);
+            this.accountPage.Controls.Add(this.textRetypePassword);
+            this.accountPage.Controls.Add(this.textPassword);
+            this.accountPage.Controls.Add(this.labelPassword);
+            this.accountPage.Controls.Add(this.labelRetypePassword);
+            this.accountPage.Controls.Add(this.labelPasswordHint);
+            this.accountPage.DescriptionText = "激活(机器授权)需要通过互操作方式连接到互联网将系统信息授权到授权服务器，中途不需要客户资料和录入客户数据";
+            this.accountPage.Name = "accountPage";
+            this.accountPage.Size = new System.Drawing.Size(585, 287);
+            this.accountPage.Text = "验证在线授权码";
             // 
             // labelLicenseActivation
             // 
@@ -1950,16 +1950,16 @@ namespace PELDEBEX.ServerCluster.Personal
             this.labelPasswordHint.TabIndex = 10;
             this.labelPasswordHint.Text = "";
             // 
-            // offlineLicenseFilePage
+            // resultPage
             // 
-            this.offlineLicenseFilePage.Controls.Add(this.pictureWaiting);
-            this.offlineLicenseFilePage.Controls.Add(this.labelCompleteHint);
-            this.offlineLicenseFilePage.Controls.Add(this.labelInstallationResult);
-            this.offlineLicenseFilePage.Controls.Add(this.progressBarControl1);
-            this.offlineLicenseFilePage.DescriptionText = "";
-            this.offlineLicenseFilePage.Name = "offlineLicenseFilePage";
-            this.offlineLicenseFilePage.Size = new System.Drawing.Size(585, 287);
-            this.offlineLicenseFilePage.Text = "离线激活授权";
+            this.resultPage.Controls.Add(this.pictureWaiting);
+            this.resultPage.Controls.Add(this.labelCompleteHint);
+            this.resultPage.Controls.Add(this.labelInstallationResult);
+            this.resultPage.Controls.Add(this.progressBarControl1);
+            this.resultPage.DescriptionText = "";
+            this.resultPage.Name = "resultPage";
+            this.resultPage.Size = new System.Drawing.Size(585, 287);
+            this.resultPage.Text = "离线激活授权";
             // 
             // pictureWaiting
             // 
@@ -2044,17 +2044,17 @@ namespace PELDEBEX.ServerCluster.Personal
             this.requestLicensePage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSerialNumber)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textActivationSerialNumber.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radioIsCadServer.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radioLicenseSource.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textOfflineRequestFile.Properties)).EndInit();
             this.wizardPageOfflineLicenseFileSave.ResumeLayout(false);
             this.wizardPageOfflineLicenseFileSave.PerformLayout();
-            this.customerInformationPage.ResumeLayout(false);
-            this.customerInformationPage.PerformLayout();
+            this.accountPage.ResumeLayout(false);
+            this.accountPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureAccountValidated)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radioLicenseRequestType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textRetypePassword.Properties)).EndInit();
-            this.offlineLicenseFilePage.ResumeLayout(false);
-            this.offlineLicenseFilePage.PerformLayout();
+            this.resultPage.ResumeLayout(false);
+            this.resultPage.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureWaiting)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.progressBarControl1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.validationProvider)).EndInit();
@@ -2074,8 +2074,8 @@ namespace PELDEBEX.ServerCluster.Personal
         private DevExpress.XtraEditors.TextEdit textFirstName;
         private DevExpress.XtraEditors.LabelControl labelFirstName;
         private DevExpress.XtraEditors.TextEdit textLastName;
-        private DevExpress.XtraWizard.WizardPage customerInformationPage;
-        private DevExpress.XtraWizard.WizardPage offlineLicenseFilePage;
+        private DevExpress.XtraWizard.WizardPage accountPage;
+        private DevExpress.XtraWizard.WizardPage resultPage;
         private System.Windows.Forms.PictureBox pictureWaiting;
         private DevExpress.XtraEditors.LabelControl labelCompleteHint;
         private DevExpress.XtraEditors.LabelControl labelInstallationResult;
@@ -2127,7 +2127,7 @@ namespace PELDEBEX.ServerCluster.Personal
         private DevExpress.XtraEditors.LabelControl labelLaunchProductMessage;
         private DevExpress.XtraEditors.PictureEdit pictureProductLaunch;
         private DevExpress.XtraEditors.LabelControl labelProtectTip;
-        private DevExpress.XtraEditors.RadioGroup radioIsCadServer;
+        private DevExpress.XtraEditors.RadioGroup radioLicenseSource;
         private DevExpress.XtraEditors.LabelControl labelActivationSerialNumber;
         private DevExpress.XtraEditors.TextEdit textActivationSerialNumber;
         private System.Windows.Forms.PictureBox pictureBoxSerialNumber;
