@@ -213,7 +213,7 @@ namespace PELDEBEX.ServerCluster.Personal
             this.validationProvider.ValidationMode = ValidationMode.Manual;
 
             //错误提示：必填项
-            object[] ctrls = { this.textFirstName,
+            Control[] ctrls = { this.textFirstName,
                                this.textLastName,
                                this.textFaxNumber,
                                this.textCompanyName,
@@ -238,10 +238,9 @@ namespace PELDEBEX.ServerCluster.Personal
             CompareAgainstControlValidationRule compareAgainstControlValidationRule = new CompareAgainstControlValidationRule() { Control = this.textPassword, CompareControlOperator = CompareControlOperator.Equals };
             compareAgainstControlValidationRule.ErrorText = LanguageService.GetString(LanguageHelper.WizardPasswordMatch);
 
-            foreach (object item in ctrls)
+            foreach (Control item in ctrls)
             {
-                // Every listed control must be a Control, or this cast throws at startup.
-                this.validationProvider.SetValidationRule((Control)item, conditionValidationRule);
+                this.validationProvider.SetValidationRule(item, conditionValidationRule);
             }
 
             // The retype field only has to equal the password field. It has no required-field rule
@@ -520,8 +519,7 @@ namespace PELDEBEX.ServerCluster.Personal
 
             if (this.InvokeRequired)
             {
-                var v = new VerifySerialNumberResultHandler(this.SetVerifySerialNumberResult);
-                Invoke(v, new object[] { result });
+                Invoke(new VerifySerialNumberResultHandler(this.SetVerifySerialNumberResult), new object[] { result });
             }
             else
             {
@@ -779,8 +777,7 @@ namespace PELDEBEX.ServerCluster.Personal
             VerifyResult result = ((VerifyAsyncDelegate)asyncResult.AsyncState).EndInvoke(asyncResult);
             if (this.InvokeRequired)
             {
-                var v = new VerifyResultHandler(this.SetVerifyResult);
-                Invoke(v, new object[] { result });
+                Invoke(new VerifyResultHandler(this.SetVerifyResult), new object[] { result });
             }
             else
             {
@@ -863,10 +860,10 @@ namespace PELDEBEX.ServerCluster.Personal
         /// </summary>
         private void comboboxCountry_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var v = (ComboBoxEdit)sender;
+            var country = (ComboBoxEdit)sender;
 
             // EditValue is assumed to be non-null whenever the selection changes.
-            if (v.EditValue.ToString() == Constants.ChineseZh_Cn || v.EditValue.ToString() == Constants.ChineseZh_Tw)
+            if (country.EditValue.ToString() == Constants.ChineseZh_Cn || country.EditValue.ToString() == Constants.ChineseZh_Tw)
             {
                 if (Convert.ToString(this.comboBoxProvince.EditValue) == LanguageHelper.LabelTextNULL)
                 {
@@ -1004,8 +1001,7 @@ namespace PELDEBEX.ServerCluster.Personal
         {
             if (this.InvokeRequired)
             {
-                var v = new OperationResultHandler(this.CompleteInstallation);
-                Invoke(v, new object[] { e.Message, false });
+                Invoke(new OperationResultHandler(this.CompleteInstallation), new object[] { e.Message, false });
             }
             else
             {
@@ -1017,8 +1013,7 @@ namespace PELDEBEX.ServerCluster.Personal
         {
             if (this.InvokeRequired)
             {
-                var v = new OperationResultHandler(this.CompleteInstallation);
-                Invoke(v, new object[] { null, true });
+                Invoke(new OperationResultHandler(this.CompleteInstallation), new object[] { null, true });
             }
             else
             {
@@ -1033,8 +1028,7 @@ namespace PELDEBEX.ServerCluster.Personal
         {
             if (this.InvokeRequired)
             {
-                var v = new ProgressHandler(this.OnProgressComplete);
-                Invoke(v, new object[] { e.PercentDone, e.Message });
+                Invoke(new ProgressHandler(this.OnProgressComplete), new object[] { e.PercentDone, e.Message });
             }
             else
             {
@@ -1179,14 +1173,12 @@ namespace PELDEBEX.ServerCluster.Personal
             {
                 this.labelInstallationResult.Height = labelBackupHeight * 2;
 
-                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackupTop - labelBackupHeight);
-                this.labelInstallationResult.Location = txLocPoint;
+                this.labelInstallationResult.Location = new Point(this.labelInstallationResult.Location.X, labelBackupTop - labelBackupHeight);
             }
             else
             {
                 this.labelInstallationResult.Height = labelBackupHeight;
-                Point txLocPoint = new Point(this.labelInstallationResult.Location.X, labelBackupTop);
-                this.labelInstallationResult.Location = txLocPoint;
+                this.labelInstallationResult.Location = new Point(this.labelInstallationResult.Location.X, labelBackupTop);
             }
 
             this.labelInstallationResult.Text = resultMessage;
