@@ -41,9 +41,7 @@ namespace PELDEBEX.ServerCluster.Personal
             try
             {
                 // Run activation form.
-                frmMain activationForm = new frmMain(true, WizardStyle.Wizard97);
-
-                Application.Run(activationForm);
+                Application.Run(new frmMain(true, WizardStyle.Wizard97));
             }
             catch (Exception ex)
             {

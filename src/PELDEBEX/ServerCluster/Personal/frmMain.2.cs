@@ -163,13 +163,11 @@ namespace PELDEBEX.ServerCluster.Personal
 			m_cmdNewTrial2Verify.Enabled = false;
 
 			// Fill in all province list
-			string[] countries = PELDEBEX.ServerCluster.Property.Constants.ProvinceList;
-			foreach (string provinceName in countries)
+			foreach (string provinceName in PELDEBEX.ServerCluster.Property.Constants.ProvinceList)
 				m_cboNewTrialProvince.Properties.Items.Add(provinceName);
 
 			// Fill in all country list
-			countries = PELDEBEX.ServerCluster.Property.Constants.CountryList;
-			foreach (string countryName in countries)
+			foreach (string countryName in PELDEBEX.ServerCluster.Property.Constants.CountryList)
 				m_cboNewTrialCountry.Properties.Items.Add(countryName);
 
 			// Check account type by default
@@ -895,8 +893,6 @@ namespace PELDEBEX.ServerCluster.Personal
 
 		private void ActivateWithLicenseFile()
 		{
-			string existingLocation = m_txtExistingLocation.Text;
-
 			SetWaitProgressText(LanguageService.GetString("Wizard.frmMain.m_lblWaitProgress.Text2"));
 
 			m_lblWaitNext.Visible = false;
@@ -910,7 +906,7 @@ namespace PELDEBEX.ServerCluster.Personal
 			activationBiz.ActivateProgress += new EventHandler<ProgressEventArgs>(activationBiz_ActivateProgress);
 			activationBiz.ActivateDone += new EventHandler<EventArgs>(activationBiz_ActivateDone);
 			activationBiz.ActivateFailed += new EventHandler<PELDEBEXFailedEventArgs>(activationBiz_ActivateFailed);
-			activationBiz.LicenseFile = existingLocation;
+			activationBiz.LicenseFile = m_txtExistingLocation.Text;
 
 			// These are background threads, so closing the wizard does not wait for the work to
 			// finish.
@@ -924,8 +920,6 @@ namespace PELDEBEX.ServerCluster.Personal
 
 		private void StartService()
 		{
-			string existingLocation = m_txtExistingLocation.Text;
-
 			SetWaitProgressText(LanguageService.GetString("Wizard.frmMain.m_lblWaitProgress.Text1"));
 
 			m_lblWaitNext.Visible = false;
@@ -939,7 +933,7 @@ namespace PELDEBEX.ServerCluster.Personal
 			activationBiz.ActivateProgress += new EventHandler<ProgressEventArgs>(activationBiz_ActivateProgress);
 			activationBiz.ActivateDone += new EventHandler<EventArgs>(activationBiz_ActivateDone);
 			activationBiz.ActivateFailed += new EventHandler<PELDEBEXFailedEventArgs>(activationBiz_ActivateFailed);
-			activationBiz.LicenseFile = existingLocation;
+			activationBiz.LicenseFile = m_txtExistingLocation.Text;
 
 			Thread thread = new Thread(activationBiz.StartService)
 			{
@@ -1052,8 +1046,7 @@ namespace PELDEBEX.ServerCluster.Personal
 
 		private void SetWaitProgressText(string text)
 		{
-			Graphics gs = CreateGraphics();
-			SizeF messageSize = gs.MeasureString(text, m_lblWaitProgress.Font);
+			SizeF messageSize = CreateGraphics().MeasureString(text, m_lblWaitProgress.Font);
 			// Text wider than the label doubles its height and moves it up by one height. With
 			// height 13 at Y 67, this gives height 26 at Y 54, so the bottom edge stays at 80,
 			// above the progress bar at 86.
